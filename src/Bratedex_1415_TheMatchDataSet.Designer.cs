@@ -4,6 +4,236 @@ namespace TheMatch {
     ///</summary>
     public partial class Bratedex_1415_TheMatchDataSet : global::System.Data.DataSet {
         
+        private ДолжностьDataTable tableДолжность;
+        
+        private Журнал_действийDataTable tableЖурнал_действий;
+        
+        private Журнал_приложенияDataTable tableЖурнал_приложения;
+        
+        private Купленные_подпискиDataTable tableКупленные_подписки;
+        
+        private МодераторDataTable tableМодератор;
+        
+        private Модерация_сообщенийDataTable tableМодерация_сообщений;
+        
+        private ПодпискаDataTable tableПодписка;
+        
+        private ПользователиDataTable tableПользователи;
+        
+        private СообщенияDataTable tableСообщения;
+        
+        private Сообщения_пользователейDataTable tableСообщения_пользователей;
+        
+        private Тип_взаимодействияDataTable tableТип_взаимодействия;
+        
+        private Тип_сообщенияDataTable tableТип_сообщения;
+        
+        private Типы_операцийDataTable tableТипы_операций;
+        
+        private УвлеченияDataTable tableУвлечения;
+        
+        private Увлечения_пользователяDataTable tableУвлечения_пользователя;
+        
+        private НеактивныеПользователиDataTable tableНеактивныеПользователи;
+        
+        private Пользователи_Названия_УвлеченийDataTable tableПользователи_Названия_Увлечений;
+        
+        private Принятые_предложенияDataTable tableПринятые_предложения;
+        
+        private Просмотр_Сообщений_ПользователейDataTable tableПросмотр_Сообщений_Пользователей;
+        
+        private УлучшеннаяМодерацияСообщенийDataTable tableУлучшеннаяМодерацияСообщений;
+        
+        private DeleteMessageUserDataTable tableDeleteMessageUser;
+        
+        private GetInfoSubscriptionsDataTable tableGetInfoSubscriptions;
+        
+        private GetInteractionsDataTable tableGetInteractions;
+        
+        private ShowReciprocityDataTable tableShowReciprocity;
+        
+        private global::System.Data.DataRelation relationFK_Журнал_действий_ID_Модератора;
+        
+        private global::System.Data.DataRelation relationFK_Журнал_действий_ID_Пользователя;
+        
+        private global::System.Data.DataRelation relationFK_Журнал_действий_ID_Тип_операции;
+        
+        private global::System.Data.DataRelation relationFK_Журнал_приложения_ID_Отправителя;
+        
+        private global::System.Data.DataRelation relationFK_Журнал_приложения_ID_Получателя;
+        
+        private global::System.Data.DataRelation relationFK_Журнал_приложения_ID_Тип_взаимодействия;
+        
+        private global::System.Data.DataRelation relationFK_Купленные_подписки_ID_Подписки;
+        
+        private global::System.Data.DataRelation relationFK_Купленные_подписки_ID_Пользователя;
+        
+        private global::System.Data.DataRelation relationFK_Модератор_ID_Должности;
+        
+        private global::System.Data.DataRelation relationFK_Модерация_сообщений_ID_Модератора;
+        
+        private global::System.Data.DataRelation relationFK_Модерация_сообщений_ID_Сообщения;
+        
+        private global::System.Data.DataRelation relationFK_Сообщения_пользователей_ID_Пользователя;
+        
+        private global::System.Data.DataRelation relationFK_Сообщения_пользователей_ID_Сообщения;
+        
+        private global::System.Data.DataRelation relationFK_Сообщения_пользователей_ID_Типа_сообщения;
+        
+        private global::System.Data.DataRelation relationFK_Увлечения_пользователя_ID_Пользователя;
+        
+        private global::System.Data.DataRelation relationFK_Увлечения_пользователя_ID_Увлечения;
+        
+        public Bratedex_1415_TheMatchDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        public ДолжностьDataTable Должность {
+            get {
+                return this.tableДолжность;
+            }
+        }
+        
+        public Журнал_действийDataTable Журнал_действий {
+            get {
+                return this.tableЖурнал_действий;
+            }
+        }
+        
+        public Журнал_приложенияDataTable Журнал_приложения {
+            get {
+                return this.tableЖурнал_приложения;
+            }
+        }
+        
+        public Купленные_подпискиDataTable Купленные_подписки {
+            get {
+                return this.tableКупленные_подписки;
+            }
+        }
+        
+        public МодераторDataTable Модератор {
+            get {
+                return this.tableМодератор;
+            }
+        }
+        
+        public Модерация_сообщенийDataTable Модерация_сообщений {
+            get {
+                return this.tableМодерация_сообщений;
+            }
+        }
+        
+        public ПодпискаDataTable Подписка {
+            get {
+                return this.tableПодписка;
+            }
+        }
+        
+        public ПользователиDataTable Пользователи {
+            get {
+                return this.tableПользователи;
+            }
+        }
+        
+        public СообщенияDataTable Сообщения {
+            get {
+                return this.tableСообщения;
+            }
+        }
+        
+        public Сообщения_пользователейDataTable Сообщения_пользователей {
+            get {
+                return this.tableСообщения_пользователей;
+            }
+        }
+        
+        public Тип_взаимодействияDataTable Тип_взаимодействия {
+            get {
+                return this.tableТип_взаимодействия;
+            }
+        }
+        
+        public Тип_сообщенияDataTable Тип_сообщения {
+            get {
+                return this.tableТип_сообщения;
+            }
+        }
+        
+        public Типы_операцийDataTable Типы_операций {
+            get {
+                return this.tableТипы_операций;
+            }
+        }
+        
+        public УвлеченияDataTable Увлечения {
+            get {
+                return this.tableУвлечения;
+            }
+        }
+        
+        public Увлечения_пользователяDataTable Увлечения_пользователя {
+            get {
+                return this.tableУвлечения_пользователя;
+            }
+        }
+        
+        public НеактивныеПользователиDataTable НеактивныеПользователи {
+            get {
+                return this.tableНеактивныеПользователи;
+            }
+        }
+        
+        public Пользователи_Названия_УвлеченийDataTable Пользователи_Названия_Увлечений {
+            get {
+                return this.tableПользователи_Названия_Увлечений;
+            }
+        }
+        
+        public Принятые_предложенияDataTable Принятые_предложения {
+            get {
+                return this.tableПринятые_предложения;
+            }
+        }
+        
+        public Просмотр_Сообщений_ПользователейDataTable Просмотр_Сообщений_Пользователей {
+            get {
+                return this.tableПросмотр_Сообщений_Пользователей;
+            }
+        }
+        
+        public УлучшеннаяМодерацияСообщенийDataTable УлучшеннаяМодерацияСообщений {
+            get {
+                return this.tableУлучшеннаяМодерацияСообщений;
+            }
+        }
+        
+        public DeleteMessageUserDataTable DeleteMessageUser {
+            get {
+                return this.tableDeleteMessageUser;
+            }
+        }
+        
+        public GetInfoSubscriptionsDataTable GetInfoSubscriptions {
+            get {
+                return this.tableGetInfoSubscriptions;
+            }
+        }
+        
+        public GetInteractionsDataTable GetInteractions {
+            get {
+                return this.tableGetInteractions;
+            }
+        }
+        
+        public ShowReciprocityDataTable ShowReciprocity {
+            get {
+                return this.tableShowReciprocity;
+            }
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
@@ -464,6 +694,677 @@ namespace TheMatch {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private bool ShouldSerializeТип_взаимодействия() {
             return false;
+        }
+        
+        public partial class ДолжностьDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Должности;
+            
+            public ДолжностьDataTable() {
+                this.TableName = "Должность";
+                this.InitClass();
+            }
+            
+            internal ДолжностьDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_ДолжностиColumn {
+                get {
+                    return this.columnID_Должности;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Должности = base.Columns["ID_Должности"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Должности = new global::System.Data.DataColumn("ID_Должности", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Должности);
+            }
+        }
+        
+        public partial class Журнал_действийDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Модератора;
+            
+            private global::System.Data.DataColumn columnID_Пользователя;
+            
+            private global::System.Data.DataColumn columnID_Тип_операции;
+            
+            public Журнал_действийDataTable() {
+                this.TableName = "Журнал_действий";
+                this.InitClass();
+            }
+            
+            internal Журнал_действийDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_МодератораColumn {
+                get {
+                    return this.columnID_Модератора;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_ПользователяColumn {
+                get {
+                    return this.columnID_Пользователя;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_Тип_операцииColumn {
+                get {
+                    return this.columnID_Тип_операции;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Модератора = base.Columns["ID_Модератора"];
+                this.columnID_Пользователя = base.Columns["ID_Пользователя"];
+                this.columnID_Тип_операции = base.Columns["ID_Тип_операции"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Модератора = new global::System.Data.DataColumn("ID_Модератора", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Модератора);
+                this.columnID_Пользователя = new global::System.Data.DataColumn("ID_Пользователя", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя);
+                this.columnID_Тип_операции = new global::System.Data.DataColumn("ID_Тип_операции", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Тип_операции);
+            }
+        }
+        
+        public partial class Журнал_приложенияDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Пользователя1;
+            
+            private global::System.Data.DataColumn columnID_Пользователя2;
+            
+            private global::System.Data.DataColumn columnID_Тип_взаимодействия;
+            
+            public Журнал_приложенияDataTable() {
+                this.TableName = "Журнал_приложения";
+                this.InitClass();
+            }
+            
+            internal Журнал_приложенияDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_Пользователя1Column {
+                get {
+                    return this.columnID_Пользователя1;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_Пользователя2Column {
+                get {
+                    return this.columnID_Пользователя2;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_Тип_взаимодействияColumn {
+                get {
+                    return this.columnID_Тип_взаимодействия;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Пользователя1 = base.Columns["ID_Пользователя1"];
+                this.columnID_Пользователя2 = base.Columns["ID_Пользователя2"];
+                this.columnID_Тип_взаимодействия = base.Columns["ID_Тип_взаимодействия"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Пользователя1 = new global::System.Data.DataColumn("ID_Пользователя1", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя1);
+                this.columnID_Пользователя2 = new global::System.Data.DataColumn("ID_Пользователя2", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя2);
+                this.columnID_Тип_взаимодействия = new global::System.Data.DataColumn("ID_Тип_взаимодействия", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Тип_взаимодействия);
+            }
+        }
+        
+        public partial class Купленные_подпискиDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Подписки;
+            
+            private global::System.Data.DataColumn columnID_Пользователя;
+            
+            public Купленные_подпискиDataTable() {
+                this.TableName = "Купленные_подписки";
+                this.InitClass();
+            }
+            
+            internal Купленные_подпискиDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_ПодпискиColumn {
+                get {
+                    return this.columnID_Подписки;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_ПользователяColumn {
+                get {
+                    return this.columnID_Пользователя;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Подписки = base.Columns["ID_Подписки"];
+                this.columnID_Пользователя = base.Columns["ID_Пользователя"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Подписки = new global::System.Data.DataColumn("ID_Подписки", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Подписки);
+                this.columnID_Пользователя = new global::System.Data.DataColumn("ID_Пользователя", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя);
+            }
+        }
+        
+        public partial class МодераторDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Модератора;
+            
+            private global::System.Data.DataColumn columnID_Должности;
+            
+            public МодераторDataTable() {
+                this.TableName = "Модератор";
+                this.InitClass();
+            }
+            
+            internal МодераторDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_МодератораColumn {
+                get {
+                    return this.columnID_Модератора;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_ДолжностиColumn {
+                get {
+                    return this.columnID_Должности;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Модератора = base.Columns["ID_Модератора"];
+                this.columnID_Должности = base.Columns["ID_Должности"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Модератора = new global::System.Data.DataColumn("ID_Модератора", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Модератора);
+                this.columnID_Должности = new global::System.Data.DataColumn("ID_Должности", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Должности);
+            }
+        }
+        
+        public partial class Модерация_сообщенийDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Модератора;
+            
+            private global::System.Data.DataColumn columnID_Сообщения;
+            
+            public Модерация_сообщенийDataTable() {
+                this.TableName = "Модерация_сообщений";
+                this.InitClass();
+            }
+            
+            internal Модерация_сообщенийDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_МодератораColumn {
+                get {
+                    return this.columnID_Модератора;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_СообщенияColumn {
+                get {
+                    return this.columnID_Сообщения;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Модератора = base.Columns["ID_Модератора"];
+                this.columnID_Сообщения = base.Columns["ID_Сообщения"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Модератора = new global::System.Data.DataColumn("ID_Модератора", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Модератора);
+                this.columnID_Сообщения = new global::System.Data.DataColumn("ID_Сообщения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Сообщения);
+            }
+        }
+        
+        public partial class ПодпискаDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Подписки;
+            
+            public ПодпискаDataTable() {
+                this.TableName = "Подписка";
+                this.InitClass();
+            }
+            
+            internal ПодпискаDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_ПодпискиColumn {
+                get {
+                    return this.columnID_Подписки;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Подписки = base.Columns["ID_Подписки"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Подписки = new global::System.Data.DataColumn("ID_Подписки", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Подписки);
+            }
+        }
+        
+        public partial class ПользователиDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Пользователя;
+            
+            public ПользователиDataTable() {
+                this.TableName = "Пользователи";
+                this.InitClass();
+            }
+            
+            internal ПользователиDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_ПользователяColumn {
+                get {
+                    return this.columnID_Пользователя;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Пользователя = base.Columns["ID_Пользователя"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Пользователя = new global::System.Data.DataColumn("ID_Пользователя", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя);
+            }
+        }
+        
+        public partial class СообщенияDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Сообщения;
+            
+            public СообщенияDataTable() {
+                this.TableName = "Сообщения";
+                this.InitClass();
+            }
+            
+            internal СообщенияDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_СообщенияColumn {
+                get {
+                    return this.columnID_Сообщения;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Сообщения = base.Columns["ID_Сообщения"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Сообщения = new global::System.Data.DataColumn("ID_Сообщения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Сообщения);
+            }
+        }
+        
+        public partial class Сообщения_пользователейDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Пользователя;
+            
+            private global::System.Data.DataColumn columnID_Сообщения;
+            
+            private global::System.Data.DataColumn columnID_Типа_сообщения;
+            
+            public Сообщения_пользователейDataTable() {
+                this.TableName = "Сообщения_пользователей";
+                this.InitClass();
+            }
+            
+            internal Сообщения_пользователейDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_ПользователяColumn {
+                get {
+                    return this.columnID_Пользователя;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_СообщенияColumn {
+                get {
+                    return this.columnID_Сообщения;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_Типа_сообщенияColumn {
+                get {
+                    return this.columnID_Типа_сообщения;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Пользователя = base.Columns["ID_Пользователя"];
+                this.columnID_Сообщения = base.Columns["ID_Сообщения"];
+                this.columnID_Типа_сообщения = base.Columns["ID_Типа_сообщения"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Пользователя = new global::System.Data.DataColumn("ID_Пользователя", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя);
+                this.columnID_Сообщения = new global::System.Data.DataColumn("ID_Сообщения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Сообщения);
+                this.columnID_Типа_сообщения = new global::System.Data.DataColumn("ID_Типа_сообщения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Типа_сообщения);
+            }
+        }
+        
+        public partial class Тип_взаимодействияDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Тип_взаимодействия;
+            
+            public Тип_взаимодействияDataTable() {
+                this.TableName = "Тип_взаимодействия";
+                this.InitClass();
+            }
+            
+            internal Тип_взаимодействияDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_Тип_взаимодействияColumn {
+                get {
+                    return this.columnID_Тип_взаимодействия;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Тип_взаимодействия = base.Columns["ID_Тип_взаимодействия"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Тип_взаимодействия = new global::System.Data.DataColumn("ID_Тип_взаимодействия", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Тип_взаимодействия);
+            }
+        }
+        
+        public partial class Тип_сообщенияDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Типа_сообщения;
+            
+            public Тип_сообщенияDataTable() {
+                this.TableName = "Тип_сообщения";
+                this.InitClass();
+            }
+            
+            internal Тип_сообщенияDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_Типа_сообщенияColumn {
+                get {
+                    return this.columnID_Типа_сообщения;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Типа_сообщения = base.Columns["ID_Типа_сообщения"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Типа_сообщения = new global::System.Data.DataColumn("ID_Типа_сообщения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Типа_сообщения);
+            }
+        }
+        
+        public partial class Типы_операцийDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Тип_операции;
+            
+            public Типы_операцийDataTable() {
+                this.TableName = "Типы_операций";
+                this.InitClass();
+            }
+            
+            internal Типы_операцийDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_Тип_операцииColumn {
+                get {
+                    return this.columnID_Тип_операции;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Тип_операции = base.Columns["ID_Тип_операции"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Тип_операции = new global::System.Data.DataColumn("ID_Тип_операции", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Тип_операции);
+            }
+        }
+        
+        public partial class УвлеченияDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Увлечения;
+            
+            public УвлеченияDataTable() {
+                this.TableName = "Увлечения";
+                this.InitClass();
+            }
+            
+            internal УвлеченияDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_УвлеченияColumn {
+                get {
+                    return this.columnID_Увлечения;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Увлечения = base.Columns["ID_Увлечения"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Увлечения = new global::System.Data.DataColumn("ID_Увлечения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Увлечения);
+            }
+        }
+        
+        public partial class Увлечения_пользователяDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID_Пользователя;
+            
+            private global::System.Data.DataColumn columnID_Увлечения;
+            
+            public Увлечения_пользователяDataTable() {
+                this.TableName = "Увлечения_пользователя";
+                this.InitClass();
+            }
+            
+            internal Увлечения_пользователяDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            public global::System.Data.DataColumn ID_ПользователяColumn {
+                get {
+                    return this.columnID_Пользователя;
+                }
+            }
+            
+            public global::System.Data.DataColumn ID_УвлеченияColumn {
+                get {
+                    return this.columnID_Увлечения;
+                }
+            }
+            
+            internal void InitVars() {
+                this.columnID_Пользователя = base.Columns["ID_Пользователя"];
+                this.columnID_Увлечения = base.Columns["ID_Увлечения"];
+            }
+            
+            private void InitClass() {
+                this.columnID_Пользователя = new global::System.Data.DataColumn("ID_Пользователя", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Пользователя);
+                this.columnID_Увлечения = new global::System.Data.DataColumn("ID_Увлечения", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_Увлечения);
+            }
+        }
+        
+        public partial class НеактивныеПользователиDataTable : global::System.Data.DataTable {
+            
+            public НеактивныеПользователиDataTable() {
+                this.TableName = "НеактивныеПользователи";
+            }
+            
+            internal НеактивныеПользователиDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class Пользователи_Названия_УвлеченийDataTable : global::System.Data.DataTable {
+            
+            public Пользователи_Названия_УвлеченийDataTable() {
+                this.TableName = "Пользователи_Названия_Увлечений";
+            }
+            
+            internal Пользователи_Названия_УвлеченийDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class Принятые_предложенияDataTable : global::System.Data.DataTable {
+            
+            public Принятые_предложенияDataTable() {
+                this.TableName = "Принятые_предложения";
+            }
+            
+            internal Принятые_предложенияDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class Просмотр_Сообщений_ПользователейDataTable : global::System.Data.DataTable {
+            
+            public Просмотр_Сообщений_ПользователейDataTable() {
+                this.TableName = "Просмотр_Сообщений_Пользователей";
+            }
+            
+            internal Просмотр_Сообщений_ПользователейDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class УлучшеннаяМодерацияСообщенийDataTable : global::System.Data.DataTable {
+            
+            public УлучшеннаяМодерацияСообщенийDataTable() {
+                this.TableName = "УлучшеннаяМодерацияСообщений";
+            }
+            
+            internal УлучшеннаяМодерацияСообщенийDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class DeleteMessageUserDataTable : global::System.Data.DataTable {
+            
+            public DeleteMessageUserDataTable() {
+                this.TableName = "DeleteMessageUser";
+            }
+            
+            internal DeleteMessageUserDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class GetInfoSubscriptionsDataTable : global::System.Data.DataTable {
+            
+            public GetInfoSubscriptionsDataTable() {
+                this.TableName = "GetInfoSubscriptions";
+            }
+            
+            internal GetInfoSubscriptionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class GetInteractionsDataTable : global::System.Data.DataTable {
+            
+            public GetInteractionsDataTable() {
+                this.TableName = "GetInteractions";
+            }
+            
+            internal GetInteractionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class ShowReciprocityDataTable : global::System.Data.DataTable {
+            
+            public ShowReciprocityDataTable() {
+                this.TableName = "ShowReciprocity";
+            }
+            
+            internal ShowReciprocityDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            internal void InitVars() {
+            }
         }
     }
 }
