@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using TheMatch;
 
 var ds = new Bratedex_1415_TheMatchDataSet();
@@ -19,3 +21,11 @@ foreach (DataRow user in ds.Пользователи.Rows) {
 }
 DataRow last = ds.Увлечения_пользователя.Rows[2];
 Console.WriteLine($"link 3: user {last.GetParentRow("FK_Увлечения_пользователя_ID_Пользователя")["ID_Пользователя"]}, hobby {last.GetParentRow("FK_Увлечения_пользователя_ID_Увлечения")["ID_Увлечения"]}");
+
+var serializer = new XmlSerializer(typeof(Bratedex_1415_TheMatchDataSet));
+var xml = new StringWriter();
+serializer.Serialize(xml, ds);
+var copy = (Bratedex_1415_TheMatchDataSet)serializer.Deserialize(new StringReader(xml.ToString()));
+DataRow liked = copy.Увлечения.Rows[2];
+var fans = liked.GetChildRows("FK_Увлечения_пользователя_ID_Увлечения").Select(link => link["ID_Пользователя"]);
+Console.WriteLine($"from XML ({xml.ToString().Length} chars): hobby {liked["ID_Увлечения"]} is liked by users {string.Join(", ", fans)}");

@@ -2,6 +2,7 @@ namespace TheMatch {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     public partial class Bratedex_1415_TheMatchDataSet : global::System.Data.DataSet {
         
         private ДолжностьDataTable tableДолжность;
@@ -83,6 +84,8 @@ namespace TheMatch {
         private global::System.Data.DataRelation relationFK_Увлечения_пользователя_ID_Пользователя;
         
         private global::System.Data.DataRelation relationFK_Увлечения_пользователя_ID_Увлечения;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         public Bratedex_1415_TheMatchDataSet() {
             this.BeginInit();
@@ -231,6 +234,15 @@ namespace TheMatch {
         public ShowReciprocityDataTable ShowReciprocity {
             get {
                 return this.tableShowReciprocity;
+            }
+        }
+        
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
             }
         }
         
@@ -694,6 +706,21 @@ namespace TheMatch {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private bool ShouldSerializeТип_взаимодействия() {
             return false;
+        }
+        
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            Bratedex_1415_TheMatchDataSet ds = new Bratedex_1415_TheMatchDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                xs.Add(dsSchema);
+            }
+            return type;
         }
         
         public partial class ДолжностьDataTable : global::System.Data.DataTable {
